@@ -12,6 +12,7 @@ namespace OptGroupCombobox
     {
         protected HtmlForm form1;
         protected Button btnPostback;
+        protected OptGroupDropDownList cboTest;
 
         protected void Page_Load(object sender, EventArgs e)
         {
